@@ -1,5 +1,6 @@
 namespace NoSAPold {
     using System.Xml.Serialization;
+    using NoSAP;
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
     [System.SerializableAttribute()]

@@ -457,6 +457,12 @@ namespace NoSAPold {
         }
     }
     
+}
+
+// Clases que usa NoSAP.abapValuesPARA; NoSAPold.abapValuesPARA las toma de aqui.
+namespace NoSAP {
+    using System.Xml.Serialization;
+
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -613,6 +619,11 @@ namespace NoSAPold {
         }
     }
     
+}
+
+namespace NoSAPold {
+    using System.Xml.Serialization;
+
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
