@@ -22,7 +22,7 @@ namespace ComNoSap
         public static string plataforma = string.Empty;
         public static wsrfconf.Configuracion ParametrosWS;
         public static System.Xml.XmlDocument XmlParametros;
-        public static string NombreArchivo = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase) + "\\hacrfa.xml";
+        public static string NombreArchivo = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\hacrfa.xml";
         static ComNoSap.wsrfconf.RFSAP _wsifa = new ComNoSap.wsrfconf.RFSAP();
         static NoSAP.abapValuesPARA _EntAbapPara;
         static NoSAP.clsParametrosNOSap _ParamNoSAP = new NoSAP.clsParametrosNOSap();

@@ -120,7 +120,7 @@ namespace ComNoSap
             // fullAppName is the folder of this assembly and fullAppPath its parent; for a code
             // base of \Program Files\App\Complementos\ComNoSap.dll this gives \Program
             // Files\App\Complementos and then \Program Files\App\.
-            fullAppName = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
+            fullAppName = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
             fullAppPath = System.IO.Path.GetDirectoryName(fullAppName);
             if (!fullAppPath.Trim().EndsWith("\\"))
                 fullAppPath = fullAppPath.Trim() + "\\";

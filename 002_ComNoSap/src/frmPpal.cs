@@ -251,7 +251,7 @@ namespace ComNoSap
         }
         private respuesta ejecutarboton(string pNombre)
         {
-            string archivo = Assembly.GetCallingAssembly().GetName().CodeBase;
+            string archivo = Assembly.GetCallingAssembly().Location;
             string directorioactual = System.IO.Path.GetDirectoryName(archivo);
             if (!directorioactual.Trim().EndsWith("\\"))
                 directorioactual = directorioactual.Trim() + "\\";

@@ -14,6 +14,7 @@ namespace cfwConsola
     public class frmConsola : Form
     {
                 private MainMenu mnuPpal;
+        private menuitem mnuversion;
         private List<iComplemento> ListaComplementos;
 
         protected override void Dispose(bool disposing)
@@ -29,6 +30,11 @@ namespace cfwConsola
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(frmConsola));
             mnuPpal = new MainMenu();
+            mnuversion = new menuitem();
+            mnuversion.Name = "mnuversion";
+            mnuversion.Text = "Version";
+            mnuversion.Click += mnuversion_Click;
+            mnuPpal.MenuItems.Add(mnuversion);
             
             SuspendLayout();
             base.AutoScaleDimensions = new SizeF(96f, 96f);
@@ -60,7 +66,7 @@ namespace cfwConsola
             try
             {
                 this.ListaComplementos = new List<iComplemento>();
-                string Carpeta = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+                string Carpeta = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
                 if (Carpeta.StartsWith("file:\\")) Carpeta = Carpeta.Replace("file:\\", "");
                 if (!Directory.Exists(Carpeta + "\\Complementos"))
                 {
@@ -68,7 +74,7 @@ namespace cfwConsola
                     return;
                 }
 
-                string[] ArchivosDll = Directory.GetFiles(Carpeta + "\\Complementos", "*.DLL");
+                string[] ArchivosDll = Directory.GetFiles(Carpeta + "\\Complementos", "*.dll");
                 for (int i = 0; i < ArchivosDll.Length; i++)
                 {
                     string item = ArchivosDll[i];

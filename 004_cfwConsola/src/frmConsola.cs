@@ -13,6 +13,7 @@ namespace cfwConsola
     public class frmConsola : System.Windows.Forms.Form
     {
         private System.Windows.Forms.MainMenu mnuPpal;
+        private menuitem mnuversion;
         private System.Collections.Generic.List<CFWComplementos.iComplemento> ListaComplementos;
 
         //Explicitly release references in iComplemento form.
@@ -31,7 +32,15 @@ namespace cfwConsola
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmConsola));
             this.mnuPpal = new System.Windows.Forms.MainMenu();
+            this.mnuversion = new menuitem();
             this.SuspendLayout();
+            // 
+            // mnuversion
+            // 
+            this.mnuversion.Name = "mnuversion";
+            this.mnuversion.Text = "Version";
+            this.mnuversion.Click += new System.EventHandler(this.mnuversion_Click);
+            this.mnuPpal.MenuItems.Add(this.mnuversion);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             resources.ApplyResources(this, "$this");
             this.Menu = this.mnuPpal;
@@ -63,7 +72,7 @@ namespace cfwConsola
             try
             {
                 ListaComplementos = new List<iComplemento>();
-                String PathEjec = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
+                String PathEjec = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
                 if (PathEjec.StartsWith(@"file:\"))
                     PathEjec = PathEjec.Replace(@"file:\", "");
                 if (!Directory.Exists(PathEjec + "\\" + "Complementos"))
@@ -72,7 +81,7 @@ namespace cfwConsola
                     return;
                 }
 
-                string[] Files = Directory.GetFiles(PathEjec + "\\" + "Complementos", "*.DLL");
+                string[] Files = Directory.GetFiles(PathEjec + "\\" + "Complementos", "*.dll");
                 foreach (string Archivo in Files)
                 {
                     iComplemento microAplicacion = null;
