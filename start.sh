@@ -22,5 +22,9 @@ cp 002_ComNoSap/bin/Debug/net48/System.*.dll "$app/"
 cat > "$app/Complementos/hacrfa.xml" <<XML
 <configuration><webservice>http://127.0.0.1:$puerto/wsrfnosap/rfsap.asmx</webservice><plataforma>intermec</plataforma></configuration>
 XML
+# el servidor de reemplazo (stubs/ServidorSAP) antes de la consola; se detiene al cerrarla
+mono stubs/ServidorSAP/bin/Debug/net48/ServidorSAP.exe "$puerto" &
+servidor=$!
+trap 'kill "$servidor" 2>/dev/null || true' EXIT
 cd "$app"
 mono cfwConsola.exe

@@ -8,6 +8,11 @@ namespace Selnerix.RF.UI
 {
     public class Botonimagen : Control
     {
+        public Botonimagen()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         Image _Image;
         public Image Image
         {

@@ -12,6 +12,7 @@ namespace UtilidadWS
         /// </summary>
         public static void ResizeFormScreen(Form forma)
         {
+            forma.StartPosition = FormStartPosition.Manual;
             forma.Bounds = Screen.PrimaryScreen.WorkingArea;
         }
 

@@ -129,6 +129,22 @@ namespace Pruebas
             return (T)forma.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(forma);
         }
 
+        /// <summary>El usuario activa el item de la lista que tiene ese texto.</summary>
+        public static void Activar(ListView lista, string texto)
+        {
+            foreach (ListViewItem item in lista.Items)
+                item.Selected = item.Text == texto;
+            typeof(ListView).GetMethod("OnItemActivate", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(lista, new object[] { EventArgs.Empty });
+        }
+
+        public static string[] Textos(ListView lista)
+        {
+            List<string> textos = new List<string>();
+            foreach (ListViewItem item in lista.Items)
+                textos.Add(item.Text);
+            return textos.ToArray();
+        }
+
         /// <summary>Un click del usuario sobre el control.</summary>
         public static void Clic(Control control)
         {
@@ -143,6 +159,9 @@ namespace Pruebas
     public class Dialogos : IDisposable
     {
         public readonly List<string> Mensajes = new List<string>();
+        /// <summary>Las formas que la prueba dejo abiertas y hubo que cerrar.</summary>
+        public int Forzadas;
+        Exception error;
         readonly Dictionary<string, Queue<Action<Form>>> acciones = new Dictionary<string, Queue<Action<Form>>>();
         readonly Dictionary<Form, DateTime> atendidas = new Dictionary<Form, DateTime>();
         readonly Timer reloj = new Timer();
@@ -176,7 +195,10 @@ namespace Pruebas
                 {
                     // una forma que la prueba dejo abierta se cierra, para no esperar para siempre
                     if (f.Modal && DateTime.Now - atendidas[f] > TimeSpan.FromSeconds(30))
+                    {
+                        Forzadas++;
                         f.Close();
+                    }
                     continue;
                 }
                 FieldInfo texto = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -193,7 +215,18 @@ namespace Pruebas
                     if (acciones.TryGetValue(f.GetType().Name, out cola) && cola.Count > 0)
                         accion = cola.Dequeue();
                     Form abierta = f;
-                    f.BeginInvoke(new MethodInvoker(() => accion(abierta)));
+                    f.BeginInvoke(new MethodInvoker(() =>
+                    {
+                        try
+                        {
+                            accion(abierta);
+                        }
+                        catch (Exception falla)
+                        {
+                            error = falla;
+                            abierta.Close();
+                        }
+                    }));
                 }
             }
         }
@@ -202,6 +235,8 @@ namespace Pruebas
         {
             reloj.Stop();
             reloj.Dispose();
+            if (error != null)
+                throw new Exception("fallo en una ventana", error);
         }
     }
 }
