@@ -19,6 +19,8 @@ for dll in 002_ComNoSap/bin/Debug/net48/*.dll; do
 done
 # los recursos de los formularios piden System.Resources.Extensions por nombre: tambien junto a la consola
 cp 002_ComNoSap/bin/Debug/net48/System.*.dll "$app/"
+# el reemplazo de DataWedge (stubs/datawedge), un programa nativo, en la carpeta de la aplicacion
+cc -o "$app/datawedge.exe" stubs/datawedge/datawedge.c
 cat > "$app/Complementos/hacrfa.xml" <<XML
 <configuration><webservice>http://127.0.0.1:$puerto/wsrfnosap/rfsap.asmx</webservice><plataforma>intermec</plataforma></configuration>
 XML
