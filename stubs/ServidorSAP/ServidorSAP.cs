@@ -112,11 +112,11 @@ namespace ServidorSAP
                         .FirstOrDefault(bytes => bytes != null);
                     break;
                 case "ConsultarAssemblyExiste":
-                    resultado = Archivo(Parametro(pedido, "nombre") + ".dll") != null ? "true" : "false";
+                    resultado = File.Exists(Ruta(Parametro(pedido, "nombre") + ".dll")) ? "true" : "false";
                     break;
                 case "ConsultarAssemblysExisten":
                     resultado = pedido.Element(Rfsap + "nombres").Elements(Rfsap + "string")
-                        .Where(nombre => Archivo(nombre.Value + ".dll") != null)
+                        .Where(nombre => File.Exists(Ruta(nombre.Value + ".dll")))
                         .Select(nombre => new XElement(Rfsap + "string", nombre.Value));
                     break;
                 default:
@@ -155,10 +155,16 @@ namespace ServidorSAP
             return parametro == null ? string.Empty : parametro.Value;
         }
 
+        /// <summary>La ruta del archivo en la carpeta de transacciones.</summary>
+        string Ruta(string nombre)
+        {
+            return Path.Combine(carpeta, "transacciones", Path.GetFileName(nombre));
+        }
+
         /// <summary>Los bytes del archivo en la carpeta de transacciones, o null si no esta.</summary>
         byte[] Archivo(string nombre)
         {
-            string ruta = Path.Combine(carpeta, "transacciones", Path.GetFileName(nombre));
+            string ruta = Ruta(nombre);
             return File.Exists(ruta) ? File.ReadAllBytes(ruta) : null;
         }
 

@@ -111,7 +111,10 @@ namespace Pruebas
                     {
                         menu = ((frmPpal)f).Menuusario;
                         ListView lista = Campo<ListView>(f, "lvmnuppal");
-                        iconos = Array.ConvertAll(Textos(lista), t => t + ":" + lista.Items[Array.IndexOf(Textos(lista), t)].ImageIndex);
+                        List<string> vistos = new List<string>();
+                        foreach (ListViewItem item in lista.Items)
+                            vistos.Add(item.Text + ":" + item.ImageIndex);
+                        iconos = vistos.ToArray();
                         f.Close();
                     });
                     MenuItem login = Item(consola.Menu, "Sistema", "Login");
