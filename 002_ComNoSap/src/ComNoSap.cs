@@ -174,8 +174,9 @@ namespace ComNoSap
             iComplemento Complemento = null;
             try
             {
+                 if (ensamblado != null)
                  foreach (System.Type oAssType in ensamblado.GetTypes())
-                    if (typeof(iComplemento).IsAssignableFrom(oAssType))
+                    if (typeof(iComplemento).IsAssignableFrom(oAssType) && !oAssType.IsAbstract)
                     {
                         Complemento = (iComplemento)Activator.CreateInstance(oAssType);
                         break;
@@ -205,7 +206,7 @@ namespace ComNoSap
             if (string.IsNullOrEmpty(pmensaje)) pmensaje = "Usuario no encontrado";
             return null;
         }
-        public static iComplemento ConsultarComplemento(string ruta, string nombre, string MensajeError)
+        public static iComplemento ConsultarComplemento(string ruta, string nombre, out string MensajeError)
         {
             wsparam.Url = ParametrosIFA.webservice;
             byte[] ConsultarAssembly = wsparam.ConsultarAssembly(nombre);
@@ -230,8 +231,14 @@ namespace ComNoSap
             }
             FileStream outFile = new FileStream((ruta + nombre + ".dll"), FileMode.CreateNew);
             BinaryWriter outWriter = new BinaryWriter(outFile);
-            outWriter.Write(ConsultarAssembly);
-            outWriter.Close();
+            try
+            {
+                outWriter.Write(ConsultarAssembly);
+            }
+            finally
+            {
+                outWriter.Close();
+            }
             MensajeError = string.Empty;
             try
             {

@@ -20,7 +20,7 @@ namespace ComNoSap
     {
         const string _NombreEmpresa = "CI SELNERIX SA";
 
-        Stack<string> IdsQueue = new Stack<string>();
+        Queue<string> IdsQueue = new Queue<string>();
         private System.Windows.Forms.MainMenu mnuppal;
         private System.Windows.Forms.ListView lvmnuppal;
         private System.Windows.Forms.MenuItem menuItem1;
@@ -164,7 +164,7 @@ namespace ComNoSap
                 lvi.Text = item.MENU_DESC;
                 lvi.Tag = item;
                 item.Listviewitem = lvi;
-                if (item.TIPO == "1")
+                if (item.TIPO == "1" && item.SubMenu != null)
                 {
                     
                     CargarOpcionesMenu(item);
@@ -177,6 +177,7 @@ namespace ComNoSap
             lvmnuppal.Items.Clear();
             
 
+            if (pMenu.SubMenu != null)
             foreach (menuusuario item in pMenu.SubMenu)
             {
                 if(item.Listviewitem !=null)
@@ -270,7 +271,7 @@ namespace ComNoSap
                 }
             }
             string mensaje = string.Empty;
-            iComplemento ocomp = clsprocesosWS.ConsultarComplemento(directorioactual, pNombre,mensaje);
+            iComplemento ocomp = clsprocesosWS.ConsultarComplemento(directorioactual, pNombre,out mensaje);
             respuesta result = new respuesta();
             if (ocomp == null)
             {
@@ -279,6 +280,7 @@ namespace ComNoSap
                 if (!string.IsNullOrEmpty(mensaje))
                     result.Mensaje = mensaje;
                 else result.Mensaje = "Error cargando el complemento " + pNombre;
+                MessageBox.Show(result.Mensaje, _NombreEmpresa);
             }
             else
             {
@@ -309,7 +311,7 @@ namespace ComNoSap
 
         private void HandleData(ReaderData TheReaderData)
         {
-            IdsQueue.Push(TheReaderData.Text);
+            IdsQueue.Enqueue(TheReaderData.Text);
             tmrEnvio.Enabled = true;
             
         }
@@ -379,7 +381,8 @@ namespace ComNoSap
                 keybd_event(key, 0, KEYEVENTF, hWnd.ToInt32());
                 keybd_event(key, 0, KEYEVENTF_KEYUP, hWnd.ToInt32());
             }
-            keybd_event((byte)VK_RETURN, 0, VK_RETURN, hWnd.ToInt32());
+            keybd_event((byte)VK_RETURN, 0, KEYEVENTF, hWnd.ToInt32());
+            keybd_event((byte)VK_RETURN, 0, KEYEVENTF_KEYUP, hWnd.ToInt32());
         }
 
         const short KEYEVENTF_KEYUP = 0x0002;
@@ -411,7 +414,9 @@ namespace ComNoSap
 
                 KeyPresses.Add('/', (byte)0xBF);
 
-                KeyPresses.Add('\\', (byte)0xDA);
+                KeyPresses.Add('\\', (byte)0xDC);
+
+                KeyPresses.Add('.', (byte)0xBE);
 
             }
             catch (Exception)
@@ -426,7 +431,7 @@ namespace ComNoSap
                 return KeyPresses[key];
 
 
-            return (byte)key;
+            return (byte)char.ToUpper(key);
         }
         private menuusuario BuscarMenu(menuusuario itemmenu, menuusuario pmenu)
         {
@@ -497,13 +502,13 @@ namespace ComNoSap
                 UInt32 pid;
                 GetWindowThreadProcessId(this.Handle, out pid);
 
-                System.Diagnostics.Process proceso = System.Diagnostics.Process.GetCurrentProcess();
+                using (System.Diagnostics.Process proceso = System.Diagnostics.Process.GetCurrentProcess())
                 if (!proceso.Responding)
                 {
                     tmrEnvio.Enabled = true;
                     return;
                 }
-                this.BeginInvoke(new sendmessage(sendDataWebBrowser), new string[] { IdsQueue.Pop() });
+                this.BeginInvoke(new sendmessage(sendDataWebBrowser), new string[] { IdsQueue.Dequeue() });
             }
         }
         System.ComponentModel.IContainer components=null;

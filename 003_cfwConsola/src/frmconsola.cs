@@ -116,6 +116,7 @@ namespace cfwConsola
                     for (int i = 0; i < ArchivosDll.Length; i++)
                     {
                         string item = ArchivosDll[i];
+                        if (Path.GetFileName(item).ToLower() == "cfwcomplementos.dll") continue;
                         try
                         {
                             File.Delete(item);
@@ -320,7 +321,7 @@ namespace cfwConsola
             {
                 foreach (Type type in ensambladoActual.GetTypes())
                 {
-                    if (typeof(CFWComplementos.iComplemento).IsAssignableFrom(type))
+                    if (typeof(CFWComplementos.iComplemento).IsAssignableFrom(type) && !type.IsAbstract)
                     {
                         CFWComplementos.iComplemento ic = (CFWComplementos.iComplemento)Activator.CreateInstance(type);
                         ensambladoActual = null;
@@ -344,11 +345,11 @@ namespace cfwConsola
 
         static public void MostrarMensaje(string mensaje)
         {
-            MessageBox.Show(mensaje, "C.I.  Selnerix S.A.", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+            MessageBox.Show(mensaje, "C.I.  Selnerix S.A.", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
         }
         static public void MostrarError(string mensaje)
         {
-            MessageBox.Show(mensaje, "C.I.  Selnerix S.A.", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+            MessageBox.Show(mensaje, "C.I.  Selnerix S.A.", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
         }
     }
 

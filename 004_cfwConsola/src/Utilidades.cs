@@ -20,11 +20,12 @@ namespace cfwConsola
             {
                 MensajeError = ex.Message + Environment.NewLine + ex.StackTrace;
             }
+            if (ThisAssembly == null) return null;
             try
             {
                 foreach (Type objType in ThisAssembly.GetTypes())
                 {
-                    if (typeof(iComplemento).IsAssignableFrom(objType))
+                    if (typeof(iComplemento).IsAssignableFrom(objType) && !objType.IsAbstract)
                     {
                         iComplemento result = (iComplemento)Activator.CreateInstance(objType);
                         ThisAssembly = null;
@@ -50,12 +51,12 @@ namespace cfwConsola
 
         public static void MostrarMensaje(string mensaje)
         {
-            MessageBox.Show(mensaje, "C.I.  Selnerix S.A.", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+            MessageBox.Show(mensaje, "C.I.  Selnerix S.A.", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
         }
 
         public static void MostrarError(string mensaje)
         {
-            MessageBox.Show(mensaje, "C.I.  Selnerix S.A.", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+            MessageBox.Show(mensaje, "C.I.  Selnerix S.A.", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
         }
     }
 }

@@ -123,6 +123,7 @@ namespace cfwConsola
                 {
                     Files = Directory.GetFiles(PathEjec + "\\" + "Complementos", "*.dll");
                     foreach (string Archivo in Files)
+                        if (Path.GetFileName(Archivo).ToLower() != "cfwcomplementos.dll")
                         try
                         {
                             File.Delete(Archivo);

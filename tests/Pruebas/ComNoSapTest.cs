@@ -226,6 +226,69 @@ namespace Pruebas
         }
 
         [Fact]
+        public void CarpetaSinFilasAbreVacia()
+        {
+            Correr(Armar("004", servidor.Url, "intermec"), () =>
+            {
+                using (Dialogos dialogos = new Dialogos())
+                {
+                    Form consola = Consola();
+                    List<string[]> pantallas = new List<string[]>();
+                    dialogos.Al("frmUsuario", f => Entrar(f, "CAD", "acastro", "2468"));
+                    dialogos.Al("frmPpal", f =>
+                    {
+                        ListView lista = Campo<ListView>(f, "lvmnuppal");
+                        pantallas.Add(Textos(lista));
+                        Activar(lista, "Devoluciones");
+                        pantallas.Add(Textos(lista));
+                        Activar(lista, "Volver");
+                        pantallas.Add(Textos(lista));
+                        Activar(lista, "Salir");
+                    });
+                    Item(consola.Menu, "Sistema", "Login").PerformClick();
+
+                    Assert.Equal(new[] { "No existe el menu M5 asociado al usuario" }, dialogos.Mensajes);
+                    Assert.Equal(new[] { "Devoluciones", "Conteo", "Salir" }, pantallas[0]);
+                    Assert.Equal(new[] { "Volver" }, pantallas[1]);
+                    Assert.Equal(pantallas[0], pantallas[2]);
+                    Assert.Equal(0, dialogos.Forzadas);
+                }
+            });
+        }
+
+        [Fact]
+        public void TransaccionQueNoCargaDiceElError()
+        {
+            string roto = Path.Combine(Servidor.Carpeta, "transacciones", "ZWMDES.dll");
+            File.WriteAllText(roto, "no es un ensamblado");
+            try
+            {
+                Correr(Armar("004", servidor.Url, "intermec"), () =>
+                {
+                    using (Dialogos dialogos = new Dialogos())
+                    {
+                        Form consola = Consola();
+                        dialogos.Al("frmUsuario", f => Entrar(f, "OPR", "lruiz", "5678"));
+                        dialogos.Al("frmPpal", f =>
+                        {
+                            Activar(Campo<ListView>(f, "lvmnuppal"), "Despacho");
+                            Activar(Campo<ListView>(f, "lvmnuppal"), "Salir");
+                        });
+                        Item(consola.Menu, "Sistema", "Login").PerformClick();
+
+                        // el error de la carga misma, no el de seguir con un ensamblado nulo
+                        Assert.Contains("Assembly.LoadFrom", Assert.Single(dialogos.Mensajes));
+                        Assert.DoesNotContain("NullReferenceException", dialogos.Mensajes[0]);
+                    }
+                });
+            }
+            finally
+            {
+                File.Delete(roto);
+            }
+        }
+
+        [Fact]
         public void ConsultarMenuTraeLasFilasDelAlmacen()
         {
             Correr(Armar("004", servidor.Url, "intermec"), () =>

@@ -7,10 +7,15 @@ using static Pruebas.Aplicacion;
 
 namespace Pruebas
 {
+    /// <summary>Un tipo abstracto que tambien es iComplemento, antes del complemento: la consola lo salta.</summary>
+    public interface iComplementoPrueba : iComplemento
+    {
+    }
+
     /// <summary>
     /// Complemento de prueba: anota con que lo llama la consola y le devuelve una comunicacion nueva.
     /// </summary>
-    public class ComplementoPrueba : iComplemento
+    public class ComplementoPrueba : iComplementoPrueba
     {
         public static CFWOpciones UltimasOpciones;
         public static object UltimaComunicacion;
@@ -69,24 +74,30 @@ namespace Pruebas
             });
         }
 
-        [Fact]
-        public void ElClicLlegaAlComplementoYLeDevuelveSuComunicacion()
+        [Theory]
+        [InlineData("004")]
+        [InlineData("003")]
+        public void ElClicLlegaAlComplementoYLeDevuelveSuComunicacion(string copia)
         {
-            string app = Armar("004", "http://127.0.0.1:9/rfsap.asmx", "intermec");
+            string app = Armar(copia, "http://127.0.0.1:9/rfsap.asmx", "intermec");
             File.Copy(typeof(ComplementoPrueba).Assembly.Location, Path.Combine(app, "Complementos", "Pruebas.dll"));
             Correr(app, () =>
             {
-                Form consola = Consola();
-                MenuItem eco = Item(consola.Menu, "Pruebas", "Eco");
-                eco.PerformClick();
-                Assert.Equal("Prueba", ComplementoPrueba.UltimasOpciones.Aplicacion);
-                Assert.Same(consola, ComplementoPrueba.UltimasOpciones.Consola);
-                Assert.Same(eco, ComplementoPrueba.UltimasOpciones.Sender);
-                Assert.Equal("Eco", ComplementoPrueba.UltimasOpciones.MenuSeleccionado.Nombre);
-                Assert.Null(ComplementoPrueba.UltimaComunicacion);
+                using (Dialogos dialogos = new Dialogos())
+                {
+                    Form consola = Consola();
+                    Assert.Empty(dialogos.Mensajes);
+                    MenuItem eco = Item(consola.Menu, "Pruebas", "Eco");
+                    eco.PerformClick();
+                    Assert.Equal("Prueba", ComplementoPrueba.UltimasOpciones.Aplicacion);
+                    Assert.Same(consola, ComplementoPrueba.UltimasOpciones.Consola);
+                    Assert.Same(eco, ComplementoPrueba.UltimasOpciones.Sender);
+                    Assert.Equal("Eco", ComplementoPrueba.UltimasOpciones.MenuSeleccionado.Nombre);
+                    Assert.Null(ComplementoPrueba.UltimaComunicacion);
 
-                eco.PerformClick();
-                Assert.Equal("llamada 1", ComplementoPrueba.UltimaComunicacion);
+                    eco.PerformClick();
+                    Assert.Equal("llamada 1", ComplementoPrueba.UltimaComunicacion);
+                }
             });
         }
 
@@ -134,11 +145,12 @@ namespace Pruebas
         [Theory]
         [InlineData("004", 0)]
         [InlineData("003", 1)]
-        public void SinComplementoCargadoBorraLasDll(string copia, int mensajes)
+        public void SinComplementoCargadoBorraLasDllMenosLaCompartida(string copia, int mensajes)
         {
             string app = Armar(copia, "http://127.0.0.1:9/rfsap.asmx", "intermec");
             string complementos = Path.Combine(app, "Complementos");
             File.Delete(Path.Combine(complementos, "ComNoSap.dll"));
+            File.Copy(Path.Combine(app, "CFWComplementos.dll"), Path.Combine(complementos, "CFWComplementos.dll"));
             File.WriteAllText(Path.Combine(complementos, "roto.dll"), "no es un ensamblado");
             Correr(app, () =>
             {
@@ -148,7 +160,7 @@ namespace Pruebas
                     Application.DoEvents();
                     // la copia 003 ademas dice por que no cargo roto.dll
                     Assert.Equal(Dato, dialogos.Mensajes.Count);
-                    Assert.Empty(Directory.GetFiles(Path.Combine(Carpeta, "Complementos"), "*.dll"));
+                    Assert.Equal(new[] { "CFWComplementos.dll" }, Array.ConvertAll(Directory.GetFiles(Path.Combine(Carpeta, "Complementos"), "*.dll"), Path.GetFileName));
                     Assert.True(File.Exists(Path.Combine(Carpeta, "Complementos", "hacrfa.xml")));
                 }
             }, mensajes);

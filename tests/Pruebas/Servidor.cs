@@ -14,12 +14,14 @@ namespace Pruebas
     {
         readonly Process proceso;
         public readonly string Url;
+        /// <summary>La carpeta del servidor, con sap.xml y transacciones/.</summary>
+        public static readonly string Carpeta = Path.Combine(Aplicacion.Raiz, "stubs", "ServidorSAP", "bin", "Debug", "net48");
 
         public Servidor()
         {
             int puerto = PuertoLibre();
             ProcessStartInfo inicio = new ProcessStartInfo("mono",
-                Path.Combine(Aplicacion.Raiz, "stubs", "ServidorSAP", "bin", "Debug", "net48", "ServidorSAP.exe") + " " + puerto);
+                Path.Combine(Carpeta, "ServidorSAP.exe") + " " + puerto);
             inicio.UseShellExecute = false;
             inicio.RedirectStandardOutput = true;
             proceso = Process.Start(inicio);
