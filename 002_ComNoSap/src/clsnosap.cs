@@ -50,8 +50,8 @@ namespace ComNoSap
         private const string C_Login = "Login";
         private const string c_CambiarContrasena = "Opciones";
         private const string c_Liberar = "Liberar";
-        private const string c_Prenders = "Prender";
-        private const string c_Apagars = "Apagar";
+        private const string c_Prender = "Prender";
+        private const string c_Apagar = "Apagar";
         private const string c_Scanner = "Scanner";
 
 
@@ -397,17 +397,17 @@ namespace ComNoSap
                     frmPpal f = new frmPpal();
                     f.ParamNoSap = Paramnosap;
                     f.Opciones = Opciones;
-                    f.Menuusario = mnuusuario;
+                    f.Menuusuario = mnuusuario;
                     f.ShowDialog();
                 }
                 return resp;
             }
-            else if (Opciones.MenuSeleccionado.Nombre == c_Prenders)
+            else if (Opciones.MenuSeleccionado.Nombre == c_Prender)
             {
                 loaddatawedge();
                 return resp;
             }
-            else if (Opciones.MenuSeleccionado.Nombre == c_Apagars)
+            else if (Opciones.MenuSeleccionado.Nombre == c_Apagar)
             {
                 unloaddatawedge();
                 return resp;
@@ -422,7 +422,7 @@ namespace ComNoSap
                     frmPpal f = new frmPpal();
                     f.ParamNoSap = Paramnosap;
                     f.Opciones = Opciones;
-                    f.Menuusario = mnuusuario;
+                    f.Menuusuario = mnuusuario;
                     f.ShowDialog();
                 }
                 return resp;
@@ -717,8 +717,8 @@ namespace ComNoSap
         ///     (c_CambiarContrasena)
         ///     (c_Liberar)
         ///     (c_Scanner)
-        ///         (c_Prenders)
-        ///         (c_Apagars)
+        ///         (c_Prender)
+        ///         (c_Apagar)
         ///             
         /// Esta es la forma en la que se debe de llenar un menu con opciones y subOpciones para un complemento
         /// </returns>
@@ -771,19 +771,19 @@ namespace ComNoSap
             subMenu.Padre = menuPadre;
             o.Add(subMenu);
 
-            OpcionesMenu subMenu_1 = new OpcionesMenu();
-            subMenu_1.Nombre = c_Prenders;
-            subMenu_1.Texto = c_Prenders;
+            OpcionesMenu subMenuPrender = new OpcionesMenu();
+            subMenuPrender.Nombre = c_Prender;
+            subMenuPrender.Texto = c_Prender;
             // subMenu still holds the Scanner entry here, which makes Prender and Apagar its
             // children; reordering the blocks would change their parent.
-            subMenu_1.Padre = subMenu;
-            o.Add(subMenu_1);
+            subMenuPrender.Padre = subMenu;
+            o.Add(subMenuPrender);
 
-            OpcionesMenu subMenu2 = new OpcionesMenu();
-            subMenu2.Nombre = c_Apagars;
-            subMenu2.Texto = c_Apagars;
-            subMenu2.Padre = subMenu;
-            o.Add(subMenu2);
+            OpcionesMenu subMenuApagar = new OpcionesMenu();
+            subMenuApagar.Nombre = c_Apagar;
+            subMenuApagar.Texto = c_Apagar;
+            subMenuApagar.Padre = subMenu;
+            o.Add(subMenuApagar);
 
 
 

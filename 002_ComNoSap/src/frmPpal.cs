@@ -70,13 +70,13 @@ namespace ComNoSap
             get { return _paramNoSap;}
         }
 
-        List<NoSAP.menuusuario> _menuusario;
-        public List<NoSAP.menuusuario> Menuusario
+        List<NoSAP.menuusuario> _menuusuario;
+        public List<NoSAP.menuusuario> Menuusuario
         {
-            get { return _menuusario; }
+            get { return _menuusuario; }
             set
             {
-                _menuusario = value;
+                _menuusuario = value;
                 _menuprincipal.SubMenu = value;
                 _menuprincipal.MENU_SIG = "principal";
                 _menuprincipal.IDMENU = "principal";

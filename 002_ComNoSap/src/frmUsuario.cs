@@ -9,7 +9,7 @@ namespace ComNoSap
     {
         //application objects
         NoSAP.abapValuesPARAUSUARIO _Usuario;
-        DialogResult DR_OK;
+        DialogResult _dialogResult;
         NoSAP.abapValuesPARA _Para;
         private Selnerix.RF.UI.Botonimagen btnOK;
         private Selnerix.RF.UI.Botonimagen btnCancelar;
@@ -41,7 +41,7 @@ namespace ComNoSap
         public new DialogResult ShowDialog()
         {
             base.ShowDialog();
-            return DR_OK;
+            return _dialogResult;
         }
 
         //
@@ -77,12 +77,12 @@ namespace ComNoSap
                 {
                     _Usuario = _Para.USUARIO[0];
                     Close();
-                    DR_OK = DialogResult.OK;
+                    _dialogResult = DialogResult.OK;
                 }
                 else
                 {
                   MessageBox.Show("Usuario inactivo", "CI SELNERIX SA");
-                  DR_OK = DialogResult.Abort;
+                  _dialogResult = DialogResult.Abort;
                   Cursor.Current = Cursors.Default;
                   txtUsuario.Focus();
                   txtUsuario.SelectAll();
@@ -92,7 +92,7 @@ namespace ComNoSap
             else
             {
                 MessageBox.Show(mensaje, "CI SELNERIX SA");
-                DR_OK = DialogResult.Abort;
+                _dialogResult = DialogResult.Abort;
                 Cursor.Current = Cursors.Default;
                 txtClave.Focus();
                 txtClave.SelectAll();
@@ -106,7 +106,7 @@ namespace ComNoSap
         
         private void btnCancelar_Click(object sender, System.EventArgs e)
         {
-            DR_OK = DialogResult.Cancel;
+            _dialogResult = DialogResult.Cancel;
             Close();
         }
 

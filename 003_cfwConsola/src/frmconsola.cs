@@ -144,7 +144,7 @@ namespace cfwConsola
                 Item.Tag = menu;
                 padre.MenuItems.Add(Item);
                 Item.Click += OpcionMenu_Click;
-                Item.build = complemento;
+                Item.Complemento = complemento;
             }
         }
         private menuitem crearmenu(CFWComplementos.OpcionesMenu menu)
@@ -193,7 +193,7 @@ namespace cfwConsola
                 string actual = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
                 Hashtable datosenviar = new Hashtable();
                 menuitem item = (menuitem)sender;
-                string nombre = ((menuitem)sender).build.Nombre;
+                string nombre = ((menuitem)sender).Complemento.Nombre;
                 iComplemento complemento = this.ListaComplementos.Find(o => o.Nombre == nombre);
                 CFWOpciones opciones = new CFWOpciones();
                 opciones.Aplicacion = complemento.Nombre;
@@ -238,11 +238,11 @@ namespace cfwConsola
             get { return this._Tag; }
             set { this._Tag = value; }
         }
-        private iComplemento _build;
-        public new iComplemento build
+        private iComplemento _complemento;
+        public iComplemento Complemento
         {
-            get { return this._build; }
-            set { this._build = value; }
+            get { return this._complemento; }
+            set { this._complemento = value; }
         }
         private string _Name;
         public new string Name

@@ -154,7 +154,7 @@ namespace cfwConsola
                 item.Tag = menu;
                 padre.MenuItems.Add(item);
                 item.Click += new EventHandler(OpcionMenu_Click);
-                item.build = complemento;
+                item.Complemento = complemento;
             }
         }
 
@@ -205,7 +205,7 @@ namespace cfwConsola
                 string PathEjecucion = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
                 Hashtable ListaComunicaciones = new Hashtable();
                 menuitem obj = (menuitem)sender;
-                string nombre = obj.build.Nombre;
+                string nombre = obj.Complemento.Nombre;
                 iComplemento microAplicacion = ListaComplementos.Find(com => com.Nombre == nombre);
 
                 CFWOpciones opciones = new CFWOpciones();
@@ -257,12 +257,12 @@ namespace cfwConsola
             set { _Tag = value; }
         }
 
-        private iComplemento _build;
+        private iComplemento _complemento;
 
-        public iComplemento build
+        public iComplemento Complemento
         {
-            get { return _build; }
-            set { _build = value; }
+            get { return _complemento; }
+            set { _complemento = value; }
         }
 
         private string _Name;

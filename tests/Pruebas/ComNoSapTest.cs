@@ -109,7 +109,7 @@ namespace Pruebas
                     dialogos.Al("frmUsuario", f => Entrar(f, "CAD", "jperez", "1234"));
                     dialogos.Al("frmPpal", f =>
                     {
-                        menu = ((frmPpal)f).Menuusario;
+                        menu = ((frmPpal)f).Menuusuario;
                         ListView lista = Campo<ListView>(f, "lvmnuppal");
                         List<string> vistos = new List<string>();
                         foreach (ListViewItem item in lista.Items)
