@@ -55,7 +55,6 @@ namespace ComNoSap
         public static void consultarparametros()
         { 
 
-            string assemblypath = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
 		    string webserviceIFA = string.Empty;
             XmlParametros = new System.Xml.XmlDocument();
             if (!System.IO.File.Exists(NombreArchivo))
@@ -78,8 +77,7 @@ namespace ComNoSap
                 webservice = webserviceIFA;
                 _ParamNoSAP.WsConfiguracion = webserviceIFA; 
                 nodes = XmlParametros.GetElementsByTagName("plataforma");
-                string plataform = nodes.Item(0).InnerText;
-                plataforma = plataform;
+                plataforma = nodes.Item(0).InnerText;
             }
             catch (Exception ex)
             {
@@ -222,7 +220,7 @@ namespace ComNoSap
                     {
                         File.Delete(ruta + nombre + ".dll");
                     }
-                    catch (Exception e)
+                    catch (Exception)
                     { }
 
                     if (File.Exists(ruta + nombre + ".dll"))
@@ -274,8 +272,7 @@ namespace ComNoSap
             wsparam.Url = ParametrosIFA.webservice;
             try
             {
-                byte[] bytes = wsparam.ConsultarArchivo(archivo,"ico,png,jpg");
-                return bytes;
+                return wsparam.ConsultarArchivo(archivo,"ico,png,jpg");
             }
             catch (Exception ex)
             {
@@ -311,10 +308,8 @@ namespace ComNoSap
         }
         static string ConsultarClave(string clave)
         {
-            string ClaveConsultada = clave;
-            wsrfconf.urlSAP urlSAP = new wsrfconf.urlSAP();
-            urlSAP = ParametrosIFA.Opciones.Find(s => s.Nombre.Trim().ToLower() == ClaveConsultada);
-            if (urlSAP == null) throw new Exception("Clave " + ClaveConsultada + " no encontrada en ws " + ParametrosIFA.webservice);
+            wsrfconf.urlSAP urlSAP = ParametrosIFA.Opciones.Find(s => s.Nombre.Trim().ToLower() == clave);
+            if (urlSAP == null) throw new Exception("Clave " + clave + " no encontrada en ws " + ParametrosIFA.webservice);
             return urlSAP.Url;
         }
         static NoSAP.abap consultaroperario(NoSAP.abap p, out string pMensaje)
@@ -361,7 +356,7 @@ namespace ComNoSap
             DT_Transfer_Response_Message dtm = null;
             try
             {
-                dtm = (DT_Transfer_Response_Message)run.SI_SendMessage(sm);
+                dtm = run.SI_SendMessage(sm);
             }
             catch (Exception ex)
             {
@@ -445,8 +440,7 @@ namespace ComNoSap
         {
             XmlSerializer serializer = new XmlSerializer(oTyp);
             System.IO.StringReader stringWriter = new System.IO.StringReader(strXML);
-            object obj = serializer.Deserialize(stringWriter);
-            return obj;
+            return serializer.Deserialize(stringWriter);
         }
     }
 }

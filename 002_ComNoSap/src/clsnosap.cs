@@ -668,8 +668,7 @@ namespace ComNoSap
             List<menuusuario> lmenu = new List<menuusuario>();
             foreach (abapValuesPARAMENUZWMST102 m in pmenutotal)
             {
-                menuusuario menuusuariotemp2 = ConvertirMenuAbapMenuUsuario(m);
-                lmenu.Add(menuusuariotemp2);
+                lmenu.Add(ConvertirMenuAbapMenuUsuario(m));
             }
 
             if (pmenutotal == null)

@@ -231,9 +231,6 @@ namespace ComNoSap
                 ParametrosIFA.plataforma = Nodoconfiguracion.Item(0).InnerText;
 
                 ParametrosIFA.XmlParametros.Save(ParametrosIFA.NombreArchivo);
-
-                System.Xml.XmlDocument XmlParametros = new System.Xml.XmlDocument();
-                XmlParametros.Load(ParametrosIFA.NombreArchivo);
                 this.Close();
             }
 

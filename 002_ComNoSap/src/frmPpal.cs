@@ -233,7 +233,7 @@ namespace ComNoSap
                 {
                     if (menuitemactivado.AssemblyExiste)
                     {
-                        respuesta valor = ejecutarboton(menuitemactivado.MENU_SIG);
+                        ejecutarboton(menuitemactivado.MENU_SIG);
                     }
                 }
             }
@@ -353,8 +353,6 @@ namespace ComNoSap
                         break;
                     //something went wrong
                     default:
-                        string mymensaje = "Read Failed\nResult = " + TheReaderData.Result.ToString();
-
                         if(TheReaderData.Result == Results.E_INSTANCE_DISABLED)
                             MessageBox.Show("scanner incompatible", Version);
                     
@@ -369,9 +367,7 @@ namespace ComNoSap
         }
         void sendDataWebBrowser(string data)
         {
-            char[] tempdata = new char[data.Length];
-            data.CopyTo(0, tempdata, 0, data.Length);
-            tempdata = data.ToCharArray();
+            char[] tempdata = data.ToCharArray();
             IntPtr hWnd = frmPpal.GetForegroundWindow();
 
             foreach (char item in tempdata)
@@ -404,19 +400,19 @@ namespace ComNoSap
             try
             {
                 KeyPresses = new Dictionary<char, byte>();
-                KeyPresses.Add(';', (byte)0xBA);
+                KeyPresses.Add(';', 0xBA);
 
-                KeyPresses.Add(',', (byte)0xBC);
+                KeyPresses.Add(',', 0xBC);
 
-                KeyPresses.Add('=', (byte)0xBB);
+                KeyPresses.Add('=', 0xBB);
 
-                KeyPresses.Add('-', (byte)0xBD);
+                KeyPresses.Add('-', 0xBD);
 
-                KeyPresses.Add('/', (byte)0xBF);
+                KeyPresses.Add('/', 0xBF);
 
-                KeyPresses.Add('\\', (byte)0xDC);
+                KeyPresses.Add('\\', 0xDC);
 
-                KeyPresses.Add('.', (byte)0xBE);
+                KeyPresses.Add('.', 0xBE);
 
             }
             catch (Exception)

@@ -113,9 +113,9 @@ namespace ComNoSap
         private void chkMC_CheckStateChanged(object sender, System.EventArgs e)
         {
             if (((CheckBox)sender).Checked)
-                txtClave.PasswordChar = '\0';//assigns the displayed chat to this textbox to Null.
+                txtClave.PasswordChar = '\0';//assigns the displayed char to this textbox to Null.
             else
-                txtClave.PasswordChar = '*';//assigns the displayed chat to this textbox to *.
+                txtClave.PasswordChar = '*';//assigns the displayed char to this textbox to *.
         }
 
         private void frmUsuario_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)

@@ -190,15 +190,13 @@ namespace cfwConsola
         {
             try
             {
-                string actual = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
-                Hashtable datosenviar = new Hashtable();
                 menuitem item = (menuitem)sender;
-                string nombre = ((menuitem)sender).Complemento.Nombre;
+                string nombre = item.Complemento.Nombre;
                 iComplemento complemento = this.ListaComplementos.Find(o => o.Nombre == nombre);
                 CFWOpciones opciones = new CFWOpciones();
                 opciones.Aplicacion = complemento.Nombre;
                 opciones.Consola = this;
-                opciones.MenuSeleccionado = (OpcionesMenu)((menuitem)sender).Tag;
+                opciones.MenuSeleccionado = (OpcionesMenu)item.Tag;
                 opciones.Sender = sender;
 
                 object listacomunicacioncomplemento =null;

@@ -202,8 +202,6 @@ namespace cfwConsola
         {
             try
             {
-                string PathEjecucion = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
-                Hashtable ListaComunicaciones = new Hashtable();
                 menuitem obj = (menuitem)sender;
                 string nombre = obj.Complemento.Nombre;
                 iComplemento microAplicacion = ListaComplementos.Find(com => com.Nombre == nombre);
@@ -241,8 +239,7 @@ namespace cfwConsola
 
         private void mnuversion_Click(object sender, EventArgs e)
         {
-            string infoVersion ="CHAOSAP 2016\nCI SELNERIX SA\nVersion: 1.0 rev 1.0";
-            MessageBox.Show(infoVersion, "CI SELNERIX SA", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+            MessageBox.Show("CHAOSAP 2016\nCI SELNERIX SA\nVersion: 1.0 rev 1.0", "CI SELNERIX SA", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
             
         }
     }
