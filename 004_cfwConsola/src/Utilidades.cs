@@ -11,24 +11,24 @@ namespace cfwConsola
         public static CFWComplementos.iComplemento CargarComplemento(string Archivo, out string MensajeError)
         {
             MensajeError = null;
-            Assembly ThisAssembly = null;
+            Assembly ensamblado = null;
             try
             {
-                ThisAssembly = Assembly.LoadFrom(Archivo);
+                ensamblado = Assembly.LoadFrom(Archivo);
             }
             catch (Exception ex)
             {
                 MensajeError = ex.Message + Environment.NewLine + ex.StackTrace;
             }
-            if (ThisAssembly == null) return null;
+            if (ensamblado == null) return null;
             try
             {
-                foreach (Type objType in ThisAssembly.GetTypes())
+                foreach (Type objType in ensamblado.GetTypes())
                 {
                     if (typeof(iComplemento).IsAssignableFrom(objType) && !objType.IsAbstract)
                     {
                         iComplemento result = (iComplemento)Activator.CreateInstance(objType);
-                        ThisAssembly = null;
+                        ensamblado = null;
                         return result;
                     }
                 }
